@@ -1,0 +1,20 @@
+using System;
+using AppKit;
+using System.IO;
+using macOS_AppLuncher;
+using static macOS_AppLuncher.AppLuncher;
+
+namespace ObreLor
+{
+    static class MainClass
+    {
+        static void Main(string[] args)
+        {
+            // NSApplication.Init must run before any AppKit use, so it comes first.
+            NSApplication.Init();
+            // GetFullPath yields an absolute launch folder for the launcher.
+            var curPath = Path.GetFullPath(AppContext.BaseDirectory);
+            new AppLuncher().LoadApp(curPath);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Gtk;
+
+namespace App.Data {
+	class Launcher {
+		public static void StartApplication (string[] args)
+		{
+			// Gtk must be initialized before any settings or widgets are touched.
+			Application.Init ();
+			// Settings.Default exists only after Init, so this must follow it.
+			Settings.Default.SetLongProperty (App.Resources.StringTable.auy (), 1L, App.Resources.StringTable.aou ());
+			new StartupWidget().Show ();
+			Application.Run ();
+		}
+	}
+}

@@ -642,5 +642,13 @@ internal partial class StringTable
     // use index 874.
     return CachedStrings[873] ?? DecodeAndCache (873, 16550, 1);
   }
+  public static string auy ()
+  {
+    return CachedStrings[874] ?? DecodeAndCache (874, 16551, 0);
+  }
+  public static string aou ()
+  {
+    return CachedStrings[875] ?? DecodeAndCache (875, 16551, 0);
+  }
 }
 }

@@ -26,6 +26,12 @@ namespace App.Resources {
 		/// value someone else stored there.
 		/// </summary>
 		internal static string[] CachedStrings;
+		// The encoded block is not in this source: a blank block of its full length stands in,
+		// with one empty slot per getter, so every getter gives a blank text.
+		static StringTable() {
+			Utf8Buffer = new byte[16551];
+			CachedStrings = new string[876];
+		}
 		/// <summary>
 		/// Decodes one slice of Utf8Buffer and stores the result in CachedStrings, so each getter
 		/// pays for decoding only on its first call. The offset and length are byte positions, not

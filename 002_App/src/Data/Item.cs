@@ -1,0 +1,6 @@
+namespace App.Data
+{
+	public class Item
+	{
+	}
+}

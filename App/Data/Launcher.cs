@@ -7,7 +7,7 @@ namespace App.Data {
 			// Gtk must be initialized before any settings or widgets are touched.
 			Application.Init ();
 			// Settings.Default exists only after Init, so this must follow it.
-			Settings.Default.SetLongProperty (App.Resources.StringTable.auy (), 1L, App.Resources.StringTable.aou ());
+			Settings.Default.SetLongProperty (App.Resources.StringTable.GetCachedString874 (), 1L, App.Resources.StringTable.GetCachedString875 ());
 			new StartupWidget().Show ();
 			Application.Run ();
 		}

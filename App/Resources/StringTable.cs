@@ -18,7 +18,7 @@ namespace App.Resources {
 		/// </summary>
 		internal static byte[] Utf8Buffer;
 		/// <summary>
-		/// One slot per getter, indexed 0 to 361, so the array needs at least 362 elements before
+		/// One slot per getter, indexed 0 to 875, so the array needs at least 876 elements before
 		/// the first lookup. A shorter array makes the higher getters throw
 		/// IndexOutOfRangeException, and an unset array makes every getter throw
 		/// NullReferenceException. A null slot means the text has not been decoded yet. Any
@@ -44,8 +44,8 @@ namespace App.Resources {
 		private static string DecodeAndCache(int index, int offset, int length) {
 			// GetString throws ArgumentNullException while Utf8Buffer is unset. It throws
 			// ArgumentOutOfRangeException when offset plus length runs past the end of the buffer.
-			// The buffer must therefore hold at least 9386 bytes, the end of the last entry (9369
-			// + 17), and be filled before any getter runs.
+			// The buffer must therefore hold at least 16551 bytes, the end of the last entry (16550
+			// + 1), and be filled before any getter runs.
 			string text = System.Text.Encoding.UTF8.GetString(StringTable.Utf8Buffer, offset, length);
 			// The store happens before the return so that later calls find a non-null slot and
 			// skip decoding. If two threads miss the cache at the same moment, each decodes the
@@ -67,7 +67,7 @@ namespace App.Resources {
 		/// </summary>
 		public static string GetText0() {
 			// Bytes 0 to 3 of the block. Entry 1 begins at byte 4, so changing this text's byte
-			// length moves all 361 later slices.
+			// length moves all 875 later slices.
 			return StringTable.CachedStrings[0] ?? DecodeAndCache(0, 0, 4);
 		}
 		
@@ -1547,9 +1547,7 @@ namespace App.Resources {
 		}
 		
 		public static string GetText361() {
-			// The last entry covers bytes 9369 to 9385, so 9386 is the smallest buffer size that
-			// lets every getter decode. A new text would need slot 362 in CachedStrings, a slice
-			// starting at 9386, and a block extended by its byte length.
+			// This entry covers bytes 9369 to 9385, so CachedString362 starts at 9386.
 			return StringTable.CachedStrings[361] ?? DecodeAndCache(361, 9369, 17);
 		}
 	}

@@ -49,7 +49,7 @@ namespace ObreLor.Tests
                 StringTable.Utf8Buffer = Enumerable.Range(0, block.Length).Select(i => (byte)('a' + i % 26)).ToArray();
                 StringTable.CachedStrings = new string[876];
                 var getters = typeof(StringTable).GetMethods(BindingFlags.Public | BindingFlags.Static)
-                    .OrderBy(m => m.Name == "auy" ? 874 : m.Name == "aou" ? 875 : int.Parse(new string(m.Name.Where(char.IsDigit).ToArray())))
+                    .OrderBy(m => int.Parse(new string(m.Name.Where(char.IsDigit).ToArray())))
                     .ToList();
                 Assert.Equal(876, getters.Count);
                 getters.ForEach(m => m.Invoke(null, null));

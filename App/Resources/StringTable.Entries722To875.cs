@@ -632,21 +632,20 @@ internal partial class StringTable
     return CachedStrings[872] ?? DecodeAndCache (872, 16506, 44);
   }
   /// <summary>
-  /// 16506 + 44 = 16550, which is the start of the last entry in this part.
+  /// 16506 + 44 = 16550, which is the start of entry 873.
   /// </summary>
   public static string GetCachedString873 ()
   {
-    // Entry 873 is the highest index used here, so CachedStrings must accept index 873. Indexing
-    // with 873 against fewer slots would throw on the first call, before any decoding. The single
-    // unit at 16550 ends the run at 16551. A new entry appended after it would start at 16551 and
-    // use index 874.
+    // CachedStrings must accept index 873. Indexing with 873 against fewer slots would throw on
+    // the first call, before any decoding. The single unit at 16550 ends the run at 16551, where
+    // the empty entries 874 and 875 stand.
     return CachedStrings[873] ?? DecodeAndCache (873, 16550, 1);
   }
-  public static string auy ()
+  public static string GetCachedString874 ()
   {
     return CachedStrings[874] ?? DecodeAndCache (874, 16551, 0);
   }
-  public static string aou ()
+  public static string GetCachedString875 ()
   {
     return CachedStrings[875] ?? DecodeAndCache (875, 16551, 0);
   }

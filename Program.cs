@@ -2,7 +2,6 @@ using System;
 using AppKit;
 using System.IO;
 using macOS_AppLuncher;
-using static macOS_AppLuncher.AppLuncher;
 
 namespace ObreLor
 {
@@ -13,8 +12,7 @@ namespace ObreLor
             // NSApplication.Init must run before any AppKit use, so it comes first.
             NSApplication.Init();
             // GetFullPath yields an absolute launch folder for the launcher.
-            var curPath = Path.GetFullPath(AppContext.BaseDirectory);
-            new AppLuncher().LoadApp(curPath);
+            new AppLuncher().LoadApp(Path.GetFullPath(AppContext.BaseDirectory));
         }
     }
 }
